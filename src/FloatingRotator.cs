@@ -4,6 +4,10 @@ using UnityEngine;
 [Serializable]
 public partial class FloatingRotator : MonoBehaviour
 {
+	public int rotSpeed;
+	public int speed;
+	public int anchor;
+
 	public FloatingRotator()
 	{
 	}
