@@ -25,16 +25,16 @@ public partial class FloatingRotator : MonoBehaviour
 	{
 		this.speed = this.floaty(this.speed);
 		// Rotation is per frame, not time-scaled, so spin rate follows frame rate.
-		this.transform.Rotate((float)0, (float)this.rotSpeed / (float)100, (float)0, Space.World);
+		this.transform.Rotate(0, this.rotSpeed / 100f, 0, Space.World);
 	}
 
 	public virtual int floaty(int tempSpeed)
 	{
-		float num = (this.transform.position.y + (float)tempSpeed / (float)100);
+		float num = this.transform.position.y + tempSpeed / 100f;
 		Vector3 vector = this.transform.position;
 		vector.y = num;
 		this.transform.position = vector;
-		if (this.transform.position.y > (float)(this.anchor + 1) || this.transform.position.y < (float)(this.anchor - 1))
+		if (this.transform.position.y > this.anchor + 1 || this.transform.position.y < this.anchor - 1)
 		{
 			// Reversing after crossing lets y overshoot the band by up to one step, 0.01 per
 			// frame.
